@@ -81,7 +81,7 @@ namespace tuda_hei_8_50_4.Tests
 			OpenBrowser.Start();
 			try
 			{
-				Validate.Exists(repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.SelfInfo);
+				Validate.Exists(repo.ApplicationUnderTest.SearchForm.SelfInfo);
 			}
 			finally
 			{

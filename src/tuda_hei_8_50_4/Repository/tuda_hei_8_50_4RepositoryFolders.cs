@@ -16,13 +16,13 @@ namespace tuda_hei_8_50_4
 		[RepositoryFolder("16bd6cfa-47f0-4899-9c07-478a47b6e47e")]
 		public class ApplicationUnderTestAppFolder : RepoGenBaseFolder
 		{
-			tuda_hei_8_50_4RepositoryFolders.HttpsGardeNorCalrerel2020PMETeamFolder _httpsgardenorcitweb2020pmeteam;
+			tuda_hei_8_50_4RepositoryFolders.SearchFormFolder _searchform;
 			RepoItemInfo _sometabletagInfo;
 
 			public ApplicationUnderTestAppFolder(RepoGenBaseFolder parentFolder) : 
 					base("ApplicationUnderTest", "/dom[@domain='timetable.example']", parentFolder, 30000, null, false, "16bd6cfa-47f0-4899-9c07-478a47b6e47e", "")
 			{
-				_httpsgardenorcitweb2020pmeteam = new tuda_hei_8_50_4RepositoryFolders.HttpsGardeNorCalrerel2020PMETeamFolder(this);
+				_searchform = new tuda_hei_8_50_4RepositoryFolders.SearchFormFolder(this);
 				_sometabletagInfo = new RepoItemInfo(this, "SomeTableTag", "?/?/table", ".*\\x0D\\x0ATokyo Denki university\\x200C\\x0D\\x0AChibadai.*", 30000, null, "12899f80-5a44-46b5-bc92-35380629fd69");
 			}
 
@@ -75,17 +75,17 @@ namespace tuda_hei_8_50_4
 			}
 			#endregion
 
-			#region HttpsGardeNorCalrerel2020PMETeam
+			#region SearchForm
 
 			/// <summary>
-			/// holds all elements and folders of App/ApplicationUnderTest/HttpsGardeNorCalrerel2020PMETeam
+			/// holds all elements and folders of App/ApplicationUnderTest/SearchForm
 			/// </summary>
 			[RepositoryFolder("bce62290-e7bc-4887-84e6-5e9106a1834d")]
-			public virtual tuda_hei_8_50_4RepositoryFolders.HttpsGardeNorCalrerel2020PMETeamFolder HttpsGardeNorCalrerel2020PMETeam
+			public virtual tuda_hei_8_50_4RepositoryFolders.SearchFormFolder SearchForm
 			{
 				get
 				{
-					return _httpsgardenorcitweb2020pmeteam;
+					return _searchform;
 				}
 			}
 			#endregion
@@ -94,17 +94,17 @@ namespace tuda_hei_8_50_4
 		}
 
 		/// <summary>
-		/// holds all elements and folders of App/ApplicationUnderTest/HttpsGardeNorCalrerel2020PMETeam
+		/// holds all elements and folders of App/ApplicationUnderTest/SearchForm
 		/// </summary>
 		[RepositoryFolder("bce62290-e7bc-4887-84e6-5e9106a1834d")]
-		public class HttpsGardeNorCalrerel2020PMETeamFolder : RepoGenBaseFolder
+		public class SearchFormFolder : RepoGenBaseFolder
 		{
 			RepoItemInfo _selecteddateInfo;
 			RepoItemInfo _selectedtimeInfo;
 			RepoItemInfo _submitInfo;
 
-			public HttpsGardeNorCalrerel2020PMETeamFolder(RepoGenBaseFolder parentFolder) : 
-					base("HttpsGardeNorCalrerel2020PMETeam", "?/?/form[@action='https://timetable.example/app/result.php']", parentFolder, 30000, null, false, "bce62290-e7bc-4887-84e6-5e9106a1834d", "")
+			public SearchFormFolder(RepoGenBaseFolder parentFolder) : 
+					base("SearchForm", "?/?/form[@action='https://timetable.example/app/result.php']", parentFolder, 30000, null, false, "bce62290-e7bc-4887-84e6-5e9106a1834d", "")
 			{
 				_selecteddateInfo = new RepoItemInfo(this, "Selecteddate", "?/?/input[@name='selecteddate']", "", 30000, null, "97852941-6eac-458e-95fc-bd6d94574fbf");
 				_selectedtimeInfo = new RepoItemInfo(this, "Selectedtime", "?/?/input[@name='selectedtime']", "", 30000, null, "22abc6dc-785a-4b5c-b30c-0a643680babc");

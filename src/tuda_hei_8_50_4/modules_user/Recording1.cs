@@ -40,51 +40,51 @@ namespace tuda_hei_8_50_4
 			Init();
 
 			Report.Log(ReportLevel.Info, "Invoke action", 
-				"Invoking PerformClick() on item 'ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selecteddate'.", 
-				repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.SelecteddateInfo, new RecordItemIndex(1));
-			repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selecteddate.PerformClick();
+				"Invoking PerformClick() on item 'ApplicationUnderTest.SearchForm.Selecteddate'.", 
+				repo.ApplicationUnderTest.SearchForm.SelecteddateInfo, new RecordItemIndex(1));
+			repo.ApplicationUnderTest.SearchForm.Selecteddate.PerformClick();
 			Delay.Milliseconds(0);
 			
 			Report.Log(ReportLevel.Info, "Keyboard", 
-				"Key sequence from variable '$txtyear' with focus on 'ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selecteddate'.", 
-				repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.SelecteddateInfo, new RecordItemIndex(2));
-			repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selecteddate.PressKeys(txtyear);
+				"Key sequence from variable '$txtyear' with focus on 'ApplicationUnderTest.SearchForm.Selecteddate'.", 
+				repo.ApplicationUnderTest.SearchForm.SelecteddateInfo, new RecordItemIndex(2));
+			repo.ApplicationUnderTest.SearchForm.Selecteddate.PressKeys(txtyear);
 			Delay.Milliseconds(0);
 			
 			Report.Log(ReportLevel.Info, "Mouse", 
-				"Mouse Left Click item 'ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selecteddate' at 129;48.", 
-				repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.SelecteddateInfo, new RecordItemIndex(3));
-			repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selecteddate.Click("129;48");
+				"Mouse Left Click item 'ApplicationUnderTest.SearchForm.Selecteddate' at 129;48.", 
+				repo.ApplicationUnderTest.SearchForm.SelecteddateInfo, new RecordItemIndex(3));
+			repo.ApplicationUnderTest.SearchForm.Selecteddate.Click("129;48");
 			Delay.Milliseconds(0);
 			
 			Report.Log(ReportLevel.Info, "Keyboard", 
-				"Key sequence from variable '$txtday' with focus on 'ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selecteddate'.", 
-				repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.SelecteddateInfo, new RecordItemIndex(4));
-			repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selecteddate.PressKeys(txtday);
+				"Key sequence from variable '$txtday' with focus on 'ApplicationUnderTest.SearchForm.Selecteddate'.", 
+				repo.ApplicationUnderTest.SearchForm.SelecteddateInfo, new RecordItemIndex(4));
+			repo.ApplicationUnderTest.SearchForm.Selecteddate.PressKeys(txtday);
 			Delay.Milliseconds(0);
 			
 			Report.Log(ReportLevel.Info, "Invoke action", 
-				"Invoking PerformClick() on item 'ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selectedtime'.", 
-				repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.SelectedtimeInfo, new RecordItemIndex(6));
-			repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selectedtime.PerformClick();
+				"Invoking PerformClick() on item 'ApplicationUnderTest.SearchForm.Selectedtime'.", 
+				repo.ApplicationUnderTest.SearchForm.SelectedtimeInfo, new RecordItemIndex(6));
+			repo.ApplicationUnderTest.SearchForm.Selectedtime.PerformClick();
 			Delay.Milliseconds(0);
 			
 			Report.Log(ReportLevel.Info, "Keyboard", 
-				"Key sequence from variable '$txttime' with focus on 'ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selectedtime'.", 
-				repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.SelectedtimeInfo, new RecordItemIndex(7));
-			repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selectedtime.PressKeys(txttime);
+				"Key sequence from variable '$txttime' with focus on 'ApplicationUnderTest.SearchForm.Selectedtime'.", 
+				repo.ApplicationUnderTest.SearchForm.SelectedtimeInfo, new RecordItemIndex(7));
+			repo.ApplicationUnderTest.SearchForm.Selectedtime.PressKeys(txttime);
 			Delay.Milliseconds(0);
 			
 			Report.Log(ReportLevel.Info, "Keyboard", 
-				"Key sequence from variable '$txtminutes' with focus on 'ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selectedtime'.", 
-				repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.SelectedtimeInfo, new RecordItemIndex(8));
-			repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Selectedtime.PressKeys(txtminutes);
+				"Key sequence from variable '$txtminutes' with focus on 'ApplicationUnderTest.SearchForm.Selectedtime'.", 
+				repo.ApplicationUnderTest.SearchForm.SelectedtimeInfo, new RecordItemIndex(8));
+			repo.ApplicationUnderTest.SearchForm.Selectedtime.PressKeys(txtminutes);
 			Delay.Milliseconds(0);
 			
 			Report.Log(ReportLevel.Info, "Invoke action", 
-				"Invoking PerformClick() on item 'ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Submit'.", 
-				repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.SubmitInfo, new RecordItemIndex(10));
-			repo.ApplicationUnderTest.HttpsGardeNorCalrerel2020PMETeam.Submit.PerformClick();
+				"Invoking PerformClick() on item 'ApplicationUnderTest.SearchForm.Submit'.", 
+				repo.ApplicationUnderTest.SearchForm.SubmitInfo, new RecordItemIndex(10));
+			repo.ApplicationUnderTest.SearchForm.Submit.PerformClick();
 			Delay.Milliseconds(0);
 			
 			Report.Log(ReportLevel.Info, "Validation", "Validating Exists on item 'ApplicationUnderTest.SomeTableTag'.", 
