@@ -27,7 +27,7 @@ namespace tuda_hei_8_50_4
 		}
 
 		public tuda_hei_8_50_4Repository()
-			: base("tuda_hei_8_50_4Repository", "/", (RepoGenBaseFolder)null, 0, false, "42180949-a13c-456b-8d6d-7acae2a86ab6", ".\\RepositoryImages\\tuda_hei_8_50_4Repository42180949.rximgres")
+			: base("tuda_hei_8_50_4Repository", "/", null, 0, false, "42180949-a13c-456b-8d6d-7acae2a86ab6", ".\\RepositoryImages\\tuda_hei_8_50_4Repository42180949.rximgres")
 		{
 			_applicationundertest = new tuda_hei_8_50_4RepositoryFolders.ApplicationUnderTestAppFolder(this);
 		}
