@@ -51,7 +51,7 @@ namespace tuda_hei_8_50_4.Tests
 	/// <summary>
 	/// The suite and each of its modules, run as the test executable runs them.
 	/// </summary>
-	public class JobTests : IClassFixture<TimetableSite>
+	public class SuiteTests : IClassFixture<TimetableSite>
 	{
 		static tuda_hei_8_50_4Repository repo = tuda_hei_8_50_4Repository.Instance;
 
